@@ -205,7 +205,7 @@ namespace dornetia
         private void pantoneTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Passing convertButton as sender lets a failed lookup show the message.
-            if (e.KeyChar == (char)13) //enter 
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 convertButton_Click(convertButton, e);
             }
